@@ -215,5 +215,18 @@ namespace BeauGaugeExample011
             this.b = this.b ^ t;
             return ;
         } //timer2_Tick
+        
+        private void linkLabel1_LinkClicked(Object sender, 
+            System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
+        {
+            String address = "http://www.beaugauge.com";
+            if (Environment.OSVersion.Platform == PlatformID.Unix) {
+                System.Diagnostics.Process.Start("xdg-open", address);
+            }
+            else {
+                System.Diagnostics.Process.Start(address);
+            }
+            return ;
+        } //linkLabel1_LinkClicked
     } //Form1
 } //BeauGaugeExample011
