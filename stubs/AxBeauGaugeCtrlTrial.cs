@@ -8,7 +8,6 @@ namespace AxBGV2ActiveXTrialLib
     using System;
     using System.Collections.Generic;
     using System.Drawing;
-    using System.Windows.Forms;
     
     
     public class AxBeauGaugeCtrlTrial : System.Windows.Forms.Control, 
