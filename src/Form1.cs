@@ -29,14 +29,14 @@ namespace BeauGaugeExample011
         
         private System.ComponentModel.IContainer components;
         
-        public double f1;
+        public double pointerPosition;
         
-        public bool b;
+        public bool indicatorOn;
         
         public Form1()
         {
-            this.f1 = 0.0;
-            this.b = false;
+            this.pointerPosition = 0.0;
+            this.indicatorOn = false;
             //
             // Required for MS Windows Form Designer support
             //
@@ -194,11 +194,11 @@ namespace BeauGaugeExample011
         
         private void timer1_Tick(Object sender, System.EventArgs e)
         {
-            this.axBeauGaugeCtrl1.SetValue("Pointer1", this.f1);
-            this.axBeauGaugeCtrl5.SetValue("Pointer1", this.f1);
-            this.f1 = this.f1 + 1.0;
-            if (this.f1 > 100.0) {
-                this.f1 = 0.0;
+            this.axBeauGaugeCtrl1.SetValue("Pointer1", this.pointerPosition);
+            this.axBeauGaugeCtrl5.SetValue("Pointer1", this.pointerPosition);
+            this.pointerPosition = this.pointerPosition + 1.0;
+            if (this.pointerPosition > 100.0) {
+                this.pointerPosition = 0.0;
             }
             return ;
         } //timer1_Tick
@@ -206,13 +206,13 @@ namespace BeauGaugeExample011
         private void timer2_Tick(Object sender, System.EventArgs e)
         {
             bool t = true;
-            if (this.b) {
+            if (this.indicatorOn) {
                 this.axBeauGaugeCtrl4.SetValue("ImageStateIndicator1", 1.0);
             }
             else {
                 this.axBeauGaugeCtrl4.SetValue("ImageStateIndicator1", 0.0);
             }
-            this.b = this.b ^ t;
+            this.indicatorOn = this.indicatorOn ^ t;
             return ;
         } //timer2_Tick
         

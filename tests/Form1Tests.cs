@@ -39,18 +39,18 @@ namespace BeauGaugeExample011.Tests
         public void Timer1SweepsPointer1OfGauges1And5AndWraps()
         {
             using (Form1 form = new Form1()) {
-                form.f1 = 41.0;
+                form.pointerPosition = 41.0;
                 Raise(form, "timer1_Tick", EventArgs.Empty);
                 Assert.Equal("Pointer1 = 41", 
                     form.Controls["axBeauGaugeCtrl1"].Text);
                 Assert.Equal("Pointer1 = 41", 
                     form.Controls["axBeauGaugeCtrl5"].Text);
-                Assert.Equal(42.0, form.f1);
-                form.f1 = 100.0;
+                Assert.Equal(42.0, form.pointerPosition);
+                form.pointerPosition = 100.0;
                 Raise(form, "timer1_Tick", EventArgs.Empty);
                 Assert.Equal("Pointer1 = 100", 
                     form.Controls["axBeauGaugeCtrl1"].Text);
-                Assert.Equal(0.0, form.f1);
+                Assert.Equal(0.0, form.pointerPosition);
             }
             return ;
         } //Timer1SweepsPointer1OfGauges1And5AndWraps
