@@ -205,14 +205,13 @@ namespace BeauGaugeExample011
         
         private void timer2_Tick(Object sender, System.EventArgs e)
         {
-            bool t = true;
             if (this.indicatorOn) {
                 this.axBeauGaugeCtrl4.SetValue("ImageStateIndicator1", 1.0);
             }
             else {
                 this.axBeauGaugeCtrl4.SetValue("ImageStateIndicator1", 0.0);
             }
-            this.indicatorOn = this.indicatorOn ^ t;
+            this.indicatorOn = !this.indicatorOn;
             return ;
         } //timer2_Tick
         
